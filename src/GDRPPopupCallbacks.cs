@@ -1,10 +1,6 @@
 #region Using Directives
 
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
-using DG.Tweening;
 
 #endregion
 
